@@ -18,10 +18,11 @@ namespace UnityEngine {
 		public static int NameToLayer(string layerName) {
 			if(layerNames == null) {
 				var project = new DirectoryInfo(AppContext.BaseDirectory);
-				while(!File.Exists(Path.Combine(project.FullName, "ProjectSettings", "TagManager.asset"))) {
+				string tagManager;
+				while(!File.Exists(tagManager = Path.Combine(project.FullName, "ProjectSettings", "TagManager.asset"))) {
 					project = project.Parent;
 				}
-				layerNames = File.ReadAllLines(Path.Combine(project.FullName, "ProjectSettings", "TagManager.asset"))
+				layerNames = File.ReadAllLines(tagManager)
 					.SkipWhile(line => line.Trim() != "layers:").Skip(1)
 					.TakeWhile(line => line.TrimStart().StartsWith("-"))
 					.Select(line => line.Trim().Substring(1).Trim()).ToArray();
