@@ -25,8 +25,8 @@ public class FogOfWarRenderer : MonoBehaviour {
 			hideString = "HideItem";
 			showString = "ShowItem";
 		}
-		// Starts hidden and is shown on the first frame its position is revealed.
-		SendMessage(hideString,SendMessageOptions.DontRequireReceiver);
+		// Starts hidden and is shown on the first frame its position is revealed, or shown at once with alwaysReveal.
+		SendMessage(alwaysReveal ? showString : hideString,SendMessageOptions.DontRequireReceiver);
 	}
 	
 	// Update is called once per frame

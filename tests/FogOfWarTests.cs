@@ -184,7 +184,7 @@ public class FogOfWarTests {
 		scene.Frame(0.5f);
 		scene.Frame(5);
 		Assert.Equal(new[] { "HideItem", "ShowItem", "HideItem" }, item.messages);
-		Assert.Equal(new[] { "HidePlayer" }, always.messages);
+		Assert.Equal(new[] { "ShowPlayer" }, always.messages);
 		Assert.Equal(new[] { "HidePlayer", "ShowPlayer" }, sticky.messages);
 
 		fog.enabled = false;
