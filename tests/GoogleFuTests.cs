@@ -38,6 +38,27 @@ public class GoogleFuTests {
 		Assert.Equal(new[] { "", "Slow: ", "5", "4", "MARINE_CRIPPLINGSHOT", "amount0", "0010" },
 			new[] { row._TITLE, row._DESCRIPTION, row._CODE0, row._CODE1, row._KEY, row._FIELD, row._CODE });
 
+		// Each detail row reads its own skill's, item's or stat's record.
+		foreach(var (id, key) in new[] {
+			(GF_Tooltips.rowIds.BLACKOPS_INFRAREDBEACON6, "BLACKOPS_INFRAREDBEACON"),
+			(GF_Tooltips.rowIds.BLACKOPS_INFRAREDBEACON7, "BLACKOPS_INFRAREDBEACON"),
+			(GF_Tooltips.rowIds.BLACKOPS_INFRAREDBEACON8, "BLACKOPS_INFRAREDBEACON"),
+			(GF_Tooltips.rowIds.BLACKOPS_TRANQUILIZER2, "BLACKOPS_TRANQUILIZERDART"),
+			(GF_Tooltips.rowIds.BLACKOPS_SNIPER2, "BLACKOPS_SNIPERUPGRADE_ATTACKSPEED"),
+			(GF_Tooltips.rowIds.BLACKOPS_SNIPER3, "BLACKOPS_SNIPERUPGRADE_SIGHTRANGE"),
+			(GF_Tooltips.rowIds.BLACKOPS_SMG1, "BLACKOPS_SMGUPGRADE_DAMAGE"),
+			(GF_Tooltips.rowIds.BLACKOPS_SMG3, "BLACKOPS_SMGUPGRADE_CONEANGLE"),
+			(GF_Tooltips.rowIds.DEMO_NAPALM5, "DEMO_NAPALM"),
+			(GF_Tooltips.rowIds.DEMO_NAPALM6, "DEMO_NAPALM"),
+			(GF_Tooltips.rowIds.DEMO_NAPALM7, "DEMO_NAPALM"),
+			(GF_Tooltips.rowIds.DEMO_HEATSHIELD5, "DEMO_HEATSHIELD"),
+			(GF_Tooltips.rowIds.DEMO_HEATSHIELD6, "DEMO_HEATSHIELD"),
+			(GF_Tooltips.rowIds.CHOSEN_RESERVEBATTERY3, "CHOSEN_RESERVEBATTERY"),
+			(GF_Tooltips.rowIds.ITEM_ENGINEERINGBOOST3, "ITEM_ENGINEERINGBOOST_BUFF"),
+			(GF_Tooltips.rowIds.ITEM_GALVANICISOLATOR2, "ITEM_GALVANICISOLATOR_REGEN") }) {
+			Assert.Equal(key, tooltips.GetRow(id)._KEY);
+		}
+
 		Assert.Contains("NO_SUCH_TIP is not a member", Logged(() => row = tooltips.GetRow("NO_SUCH_TIP")));
 		Assert.Null(row);
 	}

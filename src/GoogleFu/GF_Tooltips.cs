@@ -1420,9 +1420,9 @@ namespace GoogleFu {
             Rows.Add(new GF_TooltipsRow("", "Duration: ", "1", "3", "BLACKOPS_INFRAREDBEACON_ARMOR", "duration0", "0000"));
             Rows.Add(new GF_TooltipsRow("", "Debuff Radius: ", "1", "3", "BLACKOPS_INFRAREDBEACON_BUFF_DODGE", "radius0", "0000"));
             Rows.Add(new GF_TooltipsRow("", "Reveal Radius: ", "1", "3", "BLACKOPS_INFRAREDBEACON_BUFF_REVEAL", "radius0", "0000"));
-            Rows.Add(new GF_TooltipsRow("", "Range: ", "7", "2", "BLACKOPS_PENETRATIONROUND", "range0", "0000"));
-            Rows.Add(new GF_TooltipsRow("", "Cost: ", "7", "2", "BLACKOPS_PENETRATIONROUND", "cost0", "0000"));
-            Rows.Add(new GF_TooltipsRow("", "Cooldown: ", "7", "2", "BLACKOPS_PENETRATIONROUND", "cooldown0", "0000"));
+            Rows.Add(new GF_TooltipsRow("", "Range: ", "7", "2", "BLACKOPS_INFRAREDBEACON", "range0", "0000"));
+            Rows.Add(new GF_TooltipsRow("", "Cost: ", "7", "2", "BLACKOPS_INFRAREDBEACON", "cost0", "0000"));
+            Rows.Add(new GF_TooltipsRow("", "Cooldown: ", "7", "2", "BLACKOPS_INFRAREDBEACON", "cooldown0", "0000"));
             Rows.Add(new GF_TooltipsRow("Magazine Discharge", "Attacks a target with increased damage, attack speed, and accuracy for a second. Afterward, your attack is disabled for a short duration.", "1", "-1", "", "", ""));
             Rows.Add(new GF_TooltipsRow("", "Damage: ", "3", "4", "BLACKOPS_MAGAZINEDISCHARGE_DAMAGE", "amount0", "2010"));
             Rows.Add(new GF_TooltipsRow("", "Attack Speed: ", "4", "4", "BLACKOPS_MAGAZINEDISCHARGE_ATTACKSPEED", "amount0", "2010"));
@@ -1440,7 +1440,7 @@ namespace GoogleFu {
             Rows.Add(new GF_TooltipsRow("", "Cooldown: ", "7", "2", "BLACKOPS_SMOKEGRENADE", "cooldown0", "0000"));
             Rows.Add(new GF_TooltipsRow("Tranquilizer", "Puts target to sleep and deals poison damage. Sleeping enemies are waken if they are hit.", "1", "-1", "", "", ""));
             Rows.Add(new GF_TooltipsRow("", "Poison DPS: ", "2", "4", "BLACKOPS_TRANQUILIZER", "amount0", "0000"));
-            Rows.Add(new GF_TooltipsRow("", "Duration: ", "2", "3", "BLACKOPS_TRANQUILIERDART", "duration0", "0000"));
+            Rows.Add(new GF_TooltipsRow("", "Duration: ", "2", "3", "BLACKOPS_TRANQUILIZERDART", "duration0", "0000"));
             Rows.Add(new GF_TooltipsRow("", "Range: ", "7", "2", "BLACKOPS_TRANQUILIZERDART", "range0", "0000"));
             Rows.Add(new GF_TooltipsRow("", "Cost: ", "7", "2", "BLACKOPS_TRANQUILIZERDART", "cost0", "0000"));
             Rows.Add(new GF_TooltipsRow("", "Cooldown: ", "7", "2", "BLACKOPS_TRANQUILIZERDART", "cooldown0", "0000"));
@@ -1455,12 +1455,12 @@ namespace GoogleFu {
             Rows.Add(new GF_TooltipsRow("", "Cooldown: ", "7", "2", "BLACKOPS_COVERTESCAPE", "cooldown0", "0000"));
             Rows.Add(new GF_TooltipsRow("Sniper Rifle Upgrade", "Increases crit damage, attack speed, and sight range.", "1", "-1", "", "", ""));
             Rows.Add(new GF_TooltipsRow("", "Crit Damage: ", "3", "4", "BLACKOPS_SNIPERUPGRADE_CRITDAMAGE", "amount0", "2010"));
-            Rows.Add(new GF_TooltipsRow("", "Attack Speed: ", "4", "4", "BLACKOPS_SNIPERUPGRADE_SIGHTRANGE", "amount0", "2010"));
-            Rows.Add(new GF_TooltipsRow("", "Sight Range: ", "1", "4", "BLACKOPS_SNIPERUPGRADE_ATTACKSPEED", "amount0", "2010"));
+            Rows.Add(new GF_TooltipsRow("", "Attack Speed: ", "4", "4", "BLACKOPS_SNIPERUPGRADE_ATTACKSPEED", "amount0", "2010"));
+            Rows.Add(new GF_TooltipsRow("", "Sight Range: ", "1", "4", "BLACKOPS_SNIPERUPGRADE_SIGHTRANGE", "amount0", "2010"));
             Rows.Add(new GF_TooltipsRow("SMG Upgrade", "Increases damage and movement speed, but also increases spread.", "1", "-1", "", "", ""));
-            Rows.Add(new GF_TooltipsRow("", "Damage: ", "3", "4", "BLACKOPS_SMGUPGRADE_CONEANGLE", "amount0", "2010"));
+            Rows.Add(new GF_TooltipsRow("", "Damage: ", "3", "4", "BLACKOPS_SMGUPGRADE_DAMAGE", "amount0", "2010"));
             Rows.Add(new GF_TooltipsRow("", "Move Speed: ", "5", "4", "BLACKOPS_SMGUPGRADE_MOVESPEED", "amount0", "2010"));
-            Rows.Add(new GF_TooltipsRow("", "Spread Angle: ", "4", "4", "BLACKOPS_SMGUPGRADE_DAMAGE", "amount0", "2010"));
+            Rows.Add(new GF_TooltipsRow("", "Spread Angle: ", "4", "4", "BLACKOPS_SMGUPGRADE_CONEANGLE", "amount0", "2010"));
             // This is the second of four "Shield Upgrade" headers with identical text. They differ
             // only in the keys their two detail rows read.
             Rows.Add(new GF_TooltipsRow("Shield Upgrade", "Increases shield armor and recharge efficiency.", "1", "-1", "", "", ""));
@@ -1503,9 +1503,9 @@ namespace GoogleFu {
             Rows.Add(new GF_TooltipsRow("", "Slow: ", "5", "4", "DEMO_NAPALM", "amount0", "0010"));
             Rows.Add(new GF_TooltipsRow("", "Radius: ", "1", "3", "DEMO_NAPALM_BUFF", "radius0", "0000"));
             Rows.Add(new GF_TooltipsRow("", "Duration: ", "1", "3", "DEMO_NAPALM_BUFF", "duration0", "0000"));
-            Rows.Add(new GF_TooltipsRow("", "Range: ", "7", "2", "DEMO_CONCUSSIONROCKET", "range0", "0000"));
-            Rows.Add(new GF_TooltipsRow("", "Cost: ", "7", "2", "DEMO_CONCUSSIONROCKET", "cost0", "0000"));
-            Rows.Add(new GF_TooltipsRow("", "Cooldown: ", "7", "2", "DEMO_CONCUSSIONROCKET", "cooldown0", "0000"));
+            Rows.Add(new GF_TooltipsRow("", "Range: ", "7", "2", "DEMO_NAPALM", "range0", "0000"));
+            Rows.Add(new GF_TooltipsRow("", "Cost: ", "7", "2", "DEMO_NAPALM", "cost0", "0000"));
+            Rows.Add(new GF_TooltipsRow("", "Cooldown: ", "7", "2", "DEMO_NAPALM", "cooldown0", "0000"));
             Rows.Add(new GF_TooltipsRow("Wildfire", "Ignites an enemy, causing armor reduction and damage over time. Nearby enemies also suffer the damage.", "1", "-1", "", "", ""));
             Rows.Add(new GF_TooltipsRow("", "Health Armor: ", "2", "4", "DEMO_WILDFIRE", "amount0", "3110"));
             Rows.Add(new GF_TooltipsRow("", "Damage / sec: ", "3", "3", "DEMO_WILDFIRE_VITAL", "amount0", "0000"));
@@ -1519,8 +1519,8 @@ namespace GoogleFu {
             Rows.Add(new GF_TooltipsRow("", "Radius: ", "3", "3", "DEMO_HEATSHIELD_VITAL", "radius0", "0000"));
             Rows.Add(new GF_TooltipsRow("", "Shield Armor: ", "6", "4", "DEMO_HEATSHIELD", "amount0", "2000"));
             Rows.Add(new GF_TooltipsRow("", "Duration: ", "1", "3", "DEMO_HEATSHIELD_BUFF", "duration0", "0000"));
-            Rows.Add(new GF_TooltipsRow("", "Cost: ", "7", "2", "DEMO_WILDFIRE", "cost0", "0000"));
-            Rows.Add(new GF_TooltipsRow("", "Cooldown: ", "7", "2", "DEMO_WILDFIRE", "cooldown0", "0000"));
+            Rows.Add(new GF_TooltipsRow("", "Cost: ", "7", "2", "DEMO_HEATSHIELD", "cost0", "0000"));
+            Rows.Add(new GF_TooltipsRow("", "Cooldown: ", "7", "2", "DEMO_HEATSHIELD", "cooldown0", "0000"));
             Rows.Add(new GF_TooltipsRow("Flare", "Toss a flare that reveals the target area.", "1", "-1", "", "", ""));
             // The figures 15 and 5 are written into the labels, and these rows have "-1" with no
             // key. Nothing ties them to a stat record.
@@ -1671,7 +1671,7 @@ namespace GoogleFu {
             Rows.Add(new GF_TooltipsRow("Reserve Battery", "Activate your reserve battery for more energy.", "1", "-1", "", "", ""));
             Rows.Add(new GF_TooltipsRow("", "Energy Regen: ", "7", "4", "CHOSENACTIVE_RESERVEBATTERY", "amount0", "0000"));
             Rows.Add(new GF_TooltipsRow("", "Duration: ", "7", "3", "CHOSEN_RESERVEBATTERY_BUFF", "duration0", "0000"));
-            Rows.Add(new GF_TooltipsRow("", "Cooldown: ", "7", "2", "CHOSEN_BOOSTCONVERSION", "cooldown0", "0000"));
+            Rows.Add(new GF_TooltipsRow("", "Cooldown: ", "7", "2", "CHOSEN_RESERVEBATTERY", "cooldown0", "0000"));
             Rows.Add(new GF_TooltipsRow("Parry", "Kick them zombies out of your way.", "1", "-1", "", "", ""));
             Rows.Add(new GF_TooltipsRow("", "Knockback: ", "5", "3", "CHOSEN_PARRY_KNOCKBACK", "amount0", "0000"));
             Rows.Add(new GF_TooltipsRow("", "Radius: ", "5", "3", "CHOSEN_PARRY_KNOCKBACK", "radius0", "0000"));
@@ -1707,7 +1707,7 @@ namespace GoogleFu {
             Rows.Add(new GF_TooltipsRow("Engineering Boost", "Required Level: 7\\n\\nTemporarily adds energy regeneration and lowers cooldown time for all active skills.", "1", "-1", "", "", ""));
             Rows.Add(new GF_TooltipsRow("", "Energy Regen: ", "7", "4", "ITEM_ENGINEERINGBOOST_REGEN", "amount0", "2000"));
             Rows.Add(new GF_TooltipsRow("", "Cooldowns: ", "7", "4", "ITEM_ENGINEERINGBOOST_QCOOLDOWN", "amount0", "3110"));
-            Rows.Add(new GF_TooltipsRow("", "Duration: ", "7", "3", "ITEM_COMBATBOOST_BUFF", "duration0", "0000"));
+            Rows.Add(new GF_TooltipsRow("", "Duration: ", "7", "3", "ITEM_ENGINEERINGBOOST_BUFF", "duration0", "0000"));
             Rows.Add(new GF_TooltipsRow("Mobility Boost", "Required Level: 7\\n\\nTemporariliy increases movement speed and dodge.", "1", "-1", "", "", ""));
             Rows.Add(new GF_TooltipsRow("", "Move Speed: ", "5", "4", "ITEM_MOBILITYBOOST_MOVESPEED", "amount0", "2010"));
             Rows.Add(new GF_TooltipsRow("", "Dodge: ", "5", "4", "ITEM_MOBILITYBOOST_DODGE", "amount0", "2010"));
@@ -1767,7 +1767,7 @@ namespace GoogleFu {
             Rows.Add(new GF_TooltipsRow("", "Max Energy: ", "7", "4", "ITEM_VELOCITRON_ENERGY", "amount0", "2000"));
             Rows.Add(new GF_TooltipsRow("Galvanic Isolator", "Required Level: 15", "1", "-1", "", "", ""));
             Rows.Add(new GF_TooltipsRow("", "Shield Armor: ", "6", "4", "ITEM_GALVANICISOLATOR_ARMOR", "amount0", "2000"));
-            Rows.Add(new GF_TooltipsRow("", "Shield Regen: ", "6", "4", "ITEM_GALVANICISOLATOR_DODGE", "amount0", "2000"));
+            Rows.Add(new GF_TooltipsRow("", "Shield Regen: ", "6", "4", "ITEM_GALVANICISOLATOR_REGEN", "amount0", "2000"));
             Rows.Add(new GF_TooltipsRow("", "Dodge: ", "5", "4", "ITEM_GALVANICISOLATOR_DODGE", "amount0", "2010"));
             Rows.Add(new GF_TooltipsRow("Assura Coil", "Required Level: 15", "1", "-1", "", "", ""));
             Rows.Add(new GF_TooltipsRow("", "Attack Speed: ", "4", "4", "ITEM_ASSURACOIL_ATTACKSPEED", "amount0", "2010"));
