@@ -8,8 +8,6 @@ using System.Collections.Generic;
 using UnityEngine;
 namespace GoogleFu
 {
-    using V = System.Int32;
-
     /// <summary>
     /// One spreadsheet row: a name plus four range, cooldown and cost values, each parsed from the
     /// row's cell text.
@@ -175,8 +173,8 @@ namespace GoogleFu
 			{
 				// Costs must be whole numbers within Int32 range. "2.5" or "3000000000" fails and
 				// leaves the cost at 0.
-				V result;
-				if(V.TryParse(__COST0, out result))
+				int result;
+				if(int.TryParse(__COST0, out result))
 				{
 					this._COST0 = result;
 				}
@@ -188,8 +186,8 @@ namespace GoogleFu
 
 			}
 			{
-				V result;
-				if(V.TryParse(__COST1, out result))
+				int result;
+				if(int.TryParse(__COST1, out result))
 				{
 					this._COST1 = result;
 				}
@@ -201,8 +199,8 @@ namespace GoogleFu
 
 			}
 			{
-				V result;
-				if(V.TryParse(__COST2, out result))
+				int result;
+				if(int.TryParse(__COST2, out result))
 				{
 					this._COST2 = result;
 				}
@@ -214,8 +212,8 @@ namespace GoogleFu
 
 			}
 			{
-				V result;
-				if(V.TryParse(__COST3, out result))
+				int result;
+				if(int.TryParse(__COST3, out result))
 				{
 					this._COST3 = result;
 				}
